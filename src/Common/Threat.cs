@@ -9,7 +9,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
   /// <summary>
   /// Protobuf message for one malware detection. Every scalar field at its default (empty string,
-  /// zero, false, or the enum's Invalid member) is left off the wire, so a value that was never set
+  /// zero, false, or the enum's zero member) is left off the wire, so a value that was never set
   /// reads back the same as one set to its default.
   /// </summary>
   [global::System.CodeDom.Compiler.GeneratedCode("bServiceBusCodeGen", "Version 2022-02-22 15:40:00")]
@@ -111,10 +111,10 @@ namespace Solrovio.Modules.WindowsDefender.Common {
     /// <summary>Field number for the "Threat_Severity" field.</summary>
     public const int ThreatSeverityFieldNumber = 3;
     /// <summary>
-    /// SeverityInvalid is the default that marks this field as unset. While the field holds it, the
+    /// UnknownSeverity is the default that marks this field as unset. While the field holds it, the
     /// field is neither written nor hashed.
     /// </summary>
-    private global::Solrovio.Modules.WindowsDefender.Common.Severity threatSeverity_ = global::Solrovio.Modules.WindowsDefender.Common.Severity.SeverityInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.Severity threatSeverity_ = global::Solrovio.Modules.WindowsDefender.Common.Severity.UnknownSeverity;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.Severity ThreatSeverity {
       get { return threatSeverity_; }
@@ -137,7 +137,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "Threat_Category" field.</summary>
     public const int ThreatCategoryFieldNumber = 5;
-    private global::Solrovio.Modules.WindowsDefender.Common.Category threatCategory_ = global::Solrovio.Modules.WindowsDefender.Common.Category.CategoryInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.Category threatCategory_ = global::Solrovio.Modules.WindowsDefender.Common.Category.Invalid;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.Category ThreatCategory {
       get { return threatCategory_; }
@@ -148,7 +148,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "Threat_Type" field.</summary>
     public const int ThreatTypeFieldNumber = 6;
-    private global::Solrovio.Modules.WindowsDefender.Common.ThreatType threatType_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatType.ThreatTypeInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.ThreatType threatType_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatType.KnownBad;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.ThreatType ThreatType {
       get { return threatType_; }
@@ -212,7 +212,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "Cleaning_Action" field.</summary>
     public const int CleaningActionFieldNumber = 11;
-    private global::Solrovio.Modules.WindowsDefender.Common.CleaningAction cleaningAction_ = global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.ActionInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.CleaningAction cleaningAction_ = global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.UnknownCleaningAction;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.CleaningAction CleaningAction {
       get { return cleaningAction_; }
@@ -223,7 +223,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "Current_Threat_Execution_Status" field.</summary>
     public const int CurrentThreatExecutionStatusFieldNumber = 12;
-    private global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus currentThreatExecutionStatus_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.ExecutionInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus currentThreatExecutionStatus_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.UnknownExecutionStatus;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus CurrentThreatExecutionStatus {
       get { return currentThreatExecutionStatus_; }
@@ -234,7 +234,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "Threat_Status" field.</summary>
     public const int ThreatStatusFieldNumber = 13;
-    private global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus threatStatus_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.ActionInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus threatStatus_ = global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.UnknownStatus;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus ThreatStatus {
       get { return threatStatus_; }
@@ -267,7 +267,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
 
     /// <summary>Field number for the "DetectionSourceType" field.</summary>
     public const int DetectionSourceTypeFieldNumber = 16;
-    private global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType detectionSourceType_ = global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.DetectionSourceInvalid;
+    private global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType detectionSourceType_ = global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.UnknownDetectionSourceType;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType DetectionSourceType {
       get { return detectionSourceType_; }
@@ -385,22 +385,22 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       int hash = 1;
       if (DetectionId.Length != 0) hash ^= DetectionId.GetHashCode();
       if (ThreatId != 0L) hash ^= ThreatId.GetHashCode();
-      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.SeverityInvalid) hash ^= ThreatSeverity.GetHashCode();
+      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.UnknownSeverity) hash ^= ThreatSeverity.GetHashCode();
       if (ThreatName.Length != 0) hash ^= ThreatName.GetHashCode();
-      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.CategoryInvalid) hash ^= ThreatCategory.GetHashCode();
-      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.ThreatTypeInvalid) hash ^= ThreatType.GetHashCode();
+      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.Invalid) hash ^= ThreatCategory.GetHashCode();
+      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.KnownBad) hash ^= ThreatType.GetHashCode();
       if (DomainUser.Length != 0) hash ^= DomainUser.GetHashCode();
       if (ProcessName.Length != 0) hash ^= ProcessName.GetHashCode();
       // The list is always hashed, because an empty list contributes a fixed value rather than
       // nothing.
       hash ^= threatFileNames_.GetHashCode();
       if (ActionSuccess != false) hash ^= ActionSuccess.GetHashCode();
-      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.ActionInvalid) hash ^= CleaningAction.GetHashCode();
-      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.ExecutionInvalid) hash ^= CurrentThreatExecutionStatus.GetHashCode();
-      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.ActionInvalid) hash ^= ThreatStatus.GetHashCode();
+      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.UnknownCleaningAction) hash ^= CleaningAction.GetHashCode();
+      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.UnknownExecutionStatus) hash ^= CurrentThreatExecutionStatus.GetHashCode();
+      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.UnknownStatus) hash ^= ThreatStatus.GetHashCode();
       if (ThreatStatusErrorCode != 0) hash ^= ThreatStatusErrorCode.GetHashCode();
       if (AdditionalActions != 0) hash ^= AdditionalActions.GetHashCode();
-      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.DetectionSourceInvalid) hash ^= DetectionSourceType.GetHashCode();
+      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.UnknownDetectionSourceType) hash ^= DetectionSourceType.GetHashCode();
       if (detectionTime_ != null) hash ^= DetectionTime.GetHashCode();
       if (remediationTime_ != null) hash ^= RemediationTime.GetHashCode();
       if (lastStatusChangedTime_ != null) hash ^= LastStatusChangedTime.GetHashCode();
@@ -438,7 +438,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         output.WriteRawTag(16);
         output.WriteInt64(ThreatId);
       }
-      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.SeverityInvalid) {
+      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.UnknownSeverity) {
         output.WriteRawTag(24);
         output.WriteEnum((int) ThreatSeverity);
       }
@@ -446,11 +446,11 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         output.WriteRawTag(34);
         output.WriteString(ThreatName);
       }
-      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.CategoryInvalid) {
+      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.Invalid) {
         output.WriteRawTag(40);
         output.WriteEnum((int) ThreatCategory);
       }
-      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.ThreatTypeInvalid) {
+      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.KnownBad) {
         output.WriteRawTag(48);
         output.WriteEnum((int) ThreatType);
       }
@@ -468,15 +468,15 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         output.WriteRawTag(80);
         output.WriteBool(ActionSuccess);
       }
-      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.ActionInvalid) {
+      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.UnknownCleaningAction) {
         output.WriteRawTag(88);
         output.WriteEnum((int) CleaningAction);
       }
-      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.ExecutionInvalid) {
+      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.UnknownExecutionStatus) {
         output.WriteRawTag(96);
         output.WriteEnum((int) CurrentThreatExecutionStatus);
       }
-      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.ActionInvalid) {
+      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.UnknownStatus) {
         output.WriteRawTag(104);
         output.WriteEnum((int) ThreatStatus);
       }
@@ -488,7 +488,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         output.WriteRawTag(120);
         output.WriteInt32(AdditionalActions);
       }
-      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.DetectionSourceInvalid) {
+      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.UnknownDetectionSourceType) {
         // Field 16 and above need a two-byte varint tag. (16 << 3) | 0 = 128 is encoded as 128, 1.
         output.WriteRawTag(128, 1);
         output.WriteEnum((int) DetectionSourceType);
@@ -532,16 +532,16 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       if (ThreatId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(ThreatId);
       }
-      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.SeverityInvalid) {
+      if (ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.UnknownSeverity) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ThreatSeverity);
       }
       if (ThreatName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(ThreatName);
       }
-      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.CategoryInvalid) {
+      if (ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.Invalid) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ThreatCategory);
       }
-      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.ThreatTypeInvalid) {
+      if (ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.KnownBad) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ThreatType);
       }
       if (DomainUser.Length != 0) {
@@ -555,13 +555,13 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         // One tag byte plus one byte for true. False is never written.
         size += 1 + 1;
       }
-      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.ActionInvalid) {
+      if (CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.UnknownCleaningAction) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CleaningAction);
       }
-      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.ExecutionInvalid) {
+      if (CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.UnknownExecutionStatus) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CurrentThreatExecutionStatus);
       }
-      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.ActionInvalid) {
+      if (ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.UnknownStatus) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ThreatStatus);
       }
       if (ThreatStatusErrorCode != 0) {
@@ -570,7 +570,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       if (AdditionalActions != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(AdditionalActions);
       }
-      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.DetectionSourceInvalid) {
+      if (DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.UnknownDetectionSourceType) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) DetectionSourceType);
       }
       if (detectionTime_ != null) {
@@ -611,16 +611,16 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       if (other.ThreatId != 0L) {
         ThreatId = other.ThreatId;
       }
-      if (other.ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.SeverityInvalid) {
+      if (other.ThreatSeverity != global::Solrovio.Modules.WindowsDefender.Common.Severity.UnknownSeverity) {
         ThreatSeverity = other.ThreatSeverity;
       }
       if (other.ThreatName.Length != 0) {
         ThreatName = other.ThreatName;
       }
-      if (other.ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.CategoryInvalid) {
+      if (other.ThreatCategory != global::Solrovio.Modules.WindowsDefender.Common.Category.Invalid) {
         ThreatCategory = other.ThreatCategory;
       }
-      if (other.ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.ThreatTypeInvalid) {
+      if (other.ThreatType != global::Solrovio.Modules.WindowsDefender.Common.ThreatType.KnownBad) {
         ThreatType = other.ThreatType;
       }
       if (other.DomainUser.Length != 0) {
@@ -634,13 +634,13 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       if (other.ActionSuccess != false) {
         ActionSuccess = other.ActionSuccess;
       }
-      if (other.CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.ActionInvalid) {
+      if (other.CleaningAction != global::Solrovio.Modules.WindowsDefender.Common.CleaningAction.UnknownCleaningAction) {
         CleaningAction = other.CleaningAction;
       }
-      if (other.CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.ExecutionInvalid) {
+      if (other.CurrentThreatExecutionStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatExecutionStatus.UnknownExecutionStatus) {
         CurrentThreatExecutionStatus = other.CurrentThreatExecutionStatus;
       }
-      if (other.ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.ActionInvalid) {
+      if (other.ThreatStatus != global::Solrovio.Modules.WindowsDefender.Common.ThreatStatus.UnknownStatus) {
         ThreatStatus = other.ThreatStatus;
       }
       if (other.ThreatStatusErrorCode != 0) {
@@ -649,7 +649,7 @@ namespace Solrovio.Modules.WindowsDefender.Common {
       if (other.AdditionalActions != 0) {
         AdditionalActions = other.AdditionalActions;
       }
-      if (other.DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.DetectionSourceInvalid) {
+      if (other.DetectionSourceType != global::Solrovio.Modules.WindowsDefender.Common.DetectionSourceType.UnknownDetectionSourceType) {
         DetectionSourceType = other.DetectionSourceType;
       }
       if (other.detectionTime_ != null) {

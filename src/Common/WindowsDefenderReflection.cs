@@ -300,6 +300,137 @@ namespace Solrovio.Modules.WindowsDefender.Common {
         = pb::FieldCodec.ForMessage(18, global::Solrovio.Modules.WindowsDefender.Common.Threat.Parser);
   }
 
+  [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+  [GeneratedCode("bServiceBusCodeGen", "Version 2022-02-22 15:40:00")]
+  public sealed class DetectedThreats : pb::IMessage<DetectedThreats>
+      , pb::IBufferMessage
+  {
+    private pb::UnknownFieldSet _unknownFields;
+
+    /// <summary>Field number for the "threats" field.</summary>
+    public const int ThreatsFieldNumber = 1;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<global::Solrovio.Modules.WindowsDefender.Common.DetectedThreats> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Solrovio.Modules.WindowsDefender.Common.WindowsDefenderReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DetectedThreats() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DetectedThreats(DetectedThreats other) : this() {
+      threats_ = other.threats_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DetectedThreats Clone() {
+      return new DetectedThreats(this);
+    }
+
+    private readonly pbc::RepeatedField<global::Solrovio.Modules.WindowsDefender.Common.Threat> threats_ = new pbc::RepeatedField<global::Solrovio.Modules.WindowsDefender.Common.Threat>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Solrovio.Modules.WindowsDefender.Common.Threat> Threats {
+      get { return threats_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as DetectedThreats);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(DetectedThreats other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!threats_.Equals(other.threats_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= threats_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      threats_.WriteTo(ref output, _repeated_threats_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += threats_.CalculateSize(_repeated_threats_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(DetectedThreats other) {
+      if (other == null) {
+        return;
+      }
+      threats_.Add(other.threats_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            threats_.AddEntriesFrom(ref input, _repeated_threats_codec);
+            break;
+          }
+        }
+      }
+    }
+    private static readonly pb::MessageParser<DetectedThreats> _parser = new pb::MessageParser<DetectedThreats>(() => new DetectedThreats());
+    private static readonly pb::FieldCodec<global::Solrovio.Modules.WindowsDefender.Common.Threat> _repeated_threats_codec
+        = pb::FieldCodec.ForMessage(10, global::Solrovio.Modules.WindowsDefender.Common.Threat.Parser);
+  }
+
   #endregion
 
 }
