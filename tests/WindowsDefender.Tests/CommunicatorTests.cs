@@ -16,7 +16,7 @@ namespace Solrovio.Modules.WindowsDefender.Tests
             var machine = new StubMachine($$"""
                 {"services": {"WinDefend": "Running"}, "wmi": {"Root\\Microsoft\\Windows\\Defender": { {{wmiClasses}} } } }
                 """);
-            Environment.SetEnvironmentVariable("STUB_MACHINE", machine.File);
+            Environment.SetEnvironmentVariable("STUB_MACHINE", machine.MachineFile);
             return machine;
         }
 

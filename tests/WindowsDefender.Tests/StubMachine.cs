@@ -14,14 +14,14 @@ namespace Solrovio.Modules.WindowsDefender.Tests
     {
         public StubMachine(string machineJson)
         {
-            Directory = System.IO.Directory.CreateTempSubdirectory("agent-").FullName;
-            File = Path.Combine(Directory, "machine.json");
-            System.IO.File.WriteAllText(File, machineJson);
+            WorkingDirectory = Directory.CreateTempSubdirectory("agent-").FullName;
+            MachineFile = Path.Combine(WorkingDirectory, "machine.json");
+            File.WriteAllText(MachineFile, machineJson);
         }
 
-        public string Directory { get; }
+        public string WorkingDirectory { get; }
 
-        public string File { get; }
+        public string MachineFile { get; }
 
         /// <summary>Runs the agent; returns its standard output and the log up to a line holding logEnd.</summary>
         public (string Output, string Log) RunAgent(string logEnd)
@@ -32,7 +32,7 @@ namespace Solrovio.Modules.WindowsDefender.Tests
             server.BeginOutputReadLine();
             try
             {
-                WaitFor(() => System.IO.File.Exists(Path.Combine(Directory, @"\\.\mailslot\WindowsDefender.Agent")));
+                WaitFor(() => File.Exists(Path.Combine(WorkingDirectory, @"\\.\mailslot\WindowsDefender.Agent")));
                 using var agent = Start("dotnet", Path.Combine(AppContext.BaseDirectory, "WindowsDefender.Agent.dll"));
                 var output = agent.StandardOutput.ReadToEnd();
                 agent.WaitForExit();
@@ -47,16 +47,16 @@ namespace Solrovio.Modules.WindowsDefender.Tests
 
         public void Dispose()
         {
-            System.IO.Directory.Delete(Directory, true);
+            Directory.Delete(WorkingDirectory, true);
         }
 
         private Process Start(string fileName, params string[] arguments)
         {
             var startInfo = new ProcessStartInfo(fileName, arguments)
             {
-                WorkingDirectory = Directory,
+                WorkingDirectory = WorkingDirectory,
                 RedirectStandardOutput = true,
-                Environment = { ["STUB_MACHINE"] = File }
+                Environment = { ["STUB_MACHINE"] = MachineFile }
             };
             return Process.Start(startInfo);
         }
@@ -72,7 +72,7 @@ namespace Solrovio.Modules.WindowsDefender.Tests
         private static string RepositoryRoot()
         {
             var directory = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!System.IO.Directory.Exists(Path.Combine(directory.FullName, "stubs")))
+            while (!Directory.Exists(Path.Combine(directory.FullName, "stubs")))
             {
                 directory = directory.Parent;
             }
