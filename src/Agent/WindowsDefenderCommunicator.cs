@@ -224,11 +224,12 @@ namespace Solrovio.Modules.WindowsDefender.Agent
         private MalwareProtectionAttributes GetMalwareProtection()
         {
             using (var searcher = new ManagementObjectSearcher(new ManagementScope(WindowsDefenderManagementScope), new SelectQuery("SELECT * FROM MSFT_MpComputerStatus")))
+            using (var managementObjects = searcher.Get())
             {
-                foreach (var managementObject in searcher.Get())
+                foreach (var managementObject in managementObjects)
                 {
-                    // Returning inside the loop still disposes the searcher through the using
-                    // block.
+                    // Returning inside the loop still disposes the searcher and its results
+                    // through the using blocks.
                     return this.GetMalwareProtectionAttributes(new ManagementBaseObjectWrapper(managementObject));
                 }
             }
@@ -240,8 +241,19 @@ namespace Solrovio.Modules.WindowsDefender.Agent
         {
             // The name comparison is exact and case-sensitive. A missing service counts as not
             // running.
-            var service = ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == "WinDefend");
-            return service != null && service.Status == ServiceControllerStatus.Running;
+            var services = ServiceController.GetServices();
+            try
+            {
+                var service = services.FirstOrDefault(s => s.ServiceName == "WinDefend");
+                return service != null && service.Status == ServiceControllerStatus.Running;
+            }
+            finally
+            {
+                foreach (var service in services)
+                {
+                    service.Dispose();
+                }
+            }
         }
 
         /// <summary>
@@ -252,8 +264,9 @@ namespace Solrovio.Modules.WindowsDefender.Agent
         {
             var threats = new List<Threat>();
             using (var detectedThreatsSearcher = new ManagementObjectSearcher(new ManagementScope(WindowsDefenderManagementScope), new SelectQuery("SELECT * FROM MSFT_MpThreatDetection")))
+            using (var detections = detectedThreatsSearcher.Get())
             {
-                foreach (var managementObject in detectedThreatsSearcher.Get())
+                foreach (var managementObject in detections)
                 {
                     var threat = this.GetThreatFromThreatDetection(new ManagementBaseObjectWrapper(managementObject));
                     var cachedThreat = threats.FirstOrDefault(x => x.ThreatId == threat.ThreatId);
@@ -270,8 +283,9 @@ namespace Solrovio.Modules.WindowsDefender.Agent
                         // several rows match, the last one's values remain; if none match, the
                         // defaults stay.
                         using (var threatsSearcher = new ManagementObjectSearcher(new ManagementScope(WindowsDefenderManagementScope), new SelectQuery($"SELECT * FROM MSFT_MpThreat WHERE ThreatID = {threat.ThreatId}")))
+                        using (var wmiThreats = threatsSearcher.Get())
                         {
-                            foreach (var wmiThreat in threatsSearcher.Get())
+                            foreach (var wmiThreat in wmiThreats)
                             {
                                 this.UpdateThreatDataFromWmiThreat(threat, new ManagementBaseObjectWrapper(wmiThreat));
                             }

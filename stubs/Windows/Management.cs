@@ -85,6 +85,24 @@ namespace System.Management
         }
     }
 
+    public class ManagementObjectCollection : IEnumerable<ManagementBaseObject>, IDisposable
+    {
+        private readonly List<ManagementBaseObject> _instances;
+
+        internal ManagementObjectCollection(List<ManagementBaseObject> instances)
+        {
+            _instances = instances;
+        }
+
+        public IEnumerator<ManagementBaseObject> GetEnumerator() => _instances.GetEnumerator();
+
+        Collections.IEnumerator Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        public void Dispose()
+        {
+        }
+    }
+
     public class ManagementObjectSearcher : IDisposable
     {
         private static readonly Regex Query = new Regex(
@@ -100,7 +118,7 @@ namespace System.Management
             _query = query;
         }
 
-        public IEnumerable<ManagementBaseObject> Get()
+        public ManagementObjectCollection Get()
         {
             var classes = _scope.GetClasses();
             var match = Query.Match(_query.QueryString);
@@ -114,7 +132,7 @@ namespace System.Management
                 throw new ManagementException(ManagementStatus.InvalidClass);
             }
 
-            return instances.Where(instance => !match.Groups["property"].Success || Matches(instance, match)).ToList();
+            return new ManagementObjectCollection(instances.Where(instance => !match.Groups["property"].Success || Matches(instance, match)).ToList());
         }
 
         public void Dispose()

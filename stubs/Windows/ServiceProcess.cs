@@ -16,7 +16,7 @@ namespace System.ServiceProcess
         Paused = 7,
     }
 
-    public class ServiceController
+    public class ServiceController : IDisposable
     {
         private ServiceController(string serviceName, ServiceControllerStatus status)
         {
@@ -31,6 +31,10 @@ namespace System.ServiceProcess
         public static ServiceController[] GetServices()
         {
             return Machine.Load().Services.Select(x => new ServiceController(x.Key, x.Value)).ToArray();
+        }
+
+        public void Dispose()
+        {
         }
     }
 }
